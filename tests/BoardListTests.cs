@@ -32,7 +32,7 @@ public class BoardListTests : IDisposable
    }
 
    [Fact]
-   public void Job1_lists_created_permitted_and_collaborators_sections_in_order( )
+   public void Lists_created_permitted_and_collaborators_sections_in_order( )
    {
       Board(9001, "TSTANA", "Ventas");
       Board(9002, "TSTBEA", "Marketing");
@@ -108,7 +108,7 @@ public class BoardListTests : IDisposable
    }
 
    [Fact]
-   public void Job2_standalone_run_with_no_user_gives_an_empty_list( )
+   public void Standalone_run_with_no_user_gives_an_empty_list( )
    {
       GXBaseCollection<Sdtsdt_act_tablero_list> list = new prc_cargar_tableros_permitidos().executeUdp();
       Assert.NotNull(list);
