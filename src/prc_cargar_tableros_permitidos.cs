@@ -504,7 +504,7 @@ namespace GeneXus.Programs {
          A556TABL_NOMBRE = "";
          A542TABL_DESCRIPCION = "";
          A541TABL_COLOR = "";
-         A555TABL_FECHA_VISUALIZACION = (DateTime)(DateTime.MinValue);
+         A555TABL_FECHA_VISUALIZACION = DateTime.MinValue;
          A540TABL_APEPAT_USU = "";
          A557TABL_NOMBRE_USU = "";
          A574TABL_USUARIO_NOMBRE = "";
