@@ -69,7 +69,7 @@ namespace GeneXus.Programs {
       /// </summary>
       public GXBaseCollection<Sdtsdt_act_tablero_list> executeUdp( )
       {
-         execute( out aP0_sdt_tablero_list);
+         execute( out _);
          return AV9sdt_tablero_list ;
       }
 
@@ -250,12 +250,11 @@ namespace GeneXus.Programs {
       protected void S121( )
       {
          /* Using cursor P004F11 */
-         Gx2_TABL_ID = Gx_TABL_ID;
          // dynParam hands the current attribute values and the id collection to the cursor helper
          // for this cursor. The integer array is passed through as it stands.
          pr_default.dynParam(1, new Object[]{ new Object[]{
                                               A71TABL_ID ,
-                                              Gx2_TABL_ID ,
+                                              Gx_TABL_ID ,
                                               A72TABL_USUARIO ,
                                               AV8TABL_USUARIO ,
                                               A73TABL_EST_REG ,
@@ -358,11 +357,9 @@ namespace GeneXus.Programs {
       protected void S131( )
       {
          /* Using cursor P004F16 */
-         GXt_objcol_svchar1 = AV14Col_OrgCUseCod;
          // The collaborator codes come from prc_act_lista_mis_colaboradores for the session user.
          // The query below uses this list in both of its IN conditions.
-         new prc_act_lista_mis_colaboradores(context ).execute(  AV8TABL_USUARIO, out  GXt_objcol_svchar1) ;
-         AV14Col_OrgCUseCod = GXt_objcol_svchar1;
+         new prc_act_lista_mis_colaboradores(context ).execute(  AV8TABL_USUARIO, out  AV14Col_OrgCUseCod) ;
          // Passes the collaborator list and Gx_TABL_ID, which holds the ids emitted by the first
          // two sections, to the dynamic parameter step for cursor 2.
          pr_default.dynParam(2, new Object[]{ new Object[]{
@@ -473,7 +470,6 @@ namespace GeneXus.Programs {
          // The session is taken from the context that is current at initialisation. In
          // executeSubmit() that is the copied submit context.
          AV13WEBSESSION = context.GetSession();
-         scmdbuf = "";
          P004F6_A72TABL_USUARIO = new string[] {""} ;
          P004F6_n72TABL_USUARIO = new bool[] {false} ;
          P004F6_A73TABL_EST_REG = new string[] {""} ;
@@ -517,7 +513,6 @@ namespace GeneXus.Programs {
          Gx_TABL_ID = new GxSimpleCollection<long>();
          AV11sdt_tablero = new GXBaseCollection<Sdtsdt_act_tablero_list_tableroItem>( context, "sdt_act_tablero_list.tableroItem", "Intranetu8");
          AV10sdt_tablero_list_item = new Sdtsdt_act_tablero_list(context);
-         Gx2_TABL_ID = new GxSimpleCollection<long>();
          A81TABL_PERM_USUARIO = "";
          P004F11_A81TABL_PERM_USUARIO = new string[] {""} ;
          P004F11_A72TABL_USUARIO = new string[] {""} ;
@@ -546,7 +541,6 @@ namespace GeneXus.Programs {
          P004F11_A558TABL_NRO_ESTADOS = new string[] {""} ;
          P004F11_n558TABL_NRO_ESTADOS = new bool[] {false} ;
          AV14Col_OrgCUseCod = new GxSimpleCollection<string>();
-         GXt_objcol_svchar1 = new GxSimpleCollection<string>();
          P004F16_A72TABL_USUARIO = new string[] {""} ;
          P004F16_n72TABL_USUARIO = new bool[] {false} ;
          P004F16_A73TABL_EST_REG = new string[] {""} ;
@@ -599,7 +593,6 @@ namespace GeneXus.Programs {
          context.Gx_err = 0;
       }
 
-      private string scmdbuf ;
       private string A540TABL_APEPAT_USU ;
       private string A557TABL_NOMBRE_USU ;
       private string A574TABL_USUARIO_NOMBRE ;
@@ -629,7 +622,6 @@ namespace GeneXus.Programs {
       private string A81TABL_PERM_USUARIO ;
       private long A71TABL_ID ;
       private GxSimpleCollection<long> Gx_TABL_ID ;
-      private GxSimpleCollection<long> Gx2_TABL_ID ;
       private IGxSession AV13WEBSESSION ;
       private IGxDataStore dsAFPrivado ;
       private IGxDataStore dsDefault ;
@@ -710,9 +702,7 @@ namespace GeneXus.Programs {
       private bool[] P004F16_n559TABL_NRO_TAREAS ;
       private string[] P004F16_A558TABL_NRO_ESTADOS ;
       private bool[] P004F16_n558TABL_NRO_ESTADOS ;
-      private GXBaseCollection<Sdtsdt_act_tablero_list> aP0_sdt_tablero_list ;
       private GxSimpleCollection<string> AV14Col_OrgCUseCod ;
-      private GxSimpleCollection<string> GXt_objcol_svchar1 ;
       private GXBaseCollection<Sdtsdt_act_tablero_list> AV9sdt_tablero_list ;
       private GXBaseCollection<Sdtsdt_act_tablero_list_tableroItem> AV11sdt_tablero ;
       private Sdtsdt_act_tablero_list AV10sdt_tablero_list_item ;
